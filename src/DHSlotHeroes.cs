@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class DHSlotHeroes : MonoBehaviour {
+
+	public MonoBehaviour	slidingBox;
+}
