@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine, not rebuilt here: only what src/ calls.
+// Stand-in for the Unity engine, not rebuilt.
 global using Vector3 = System.Numerics.Vector3;
 using System.Reflection;
 
